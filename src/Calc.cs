@@ -133,10 +133,9 @@ public class Calc
 
             if (goals[0] > goals[1])
             {
-                // directMatrix is written the same way in both directions: 1 means team1 won, -1
-                // means team2 won and 0 is a draw.
+                // directMatrix[winner, loser] is 1 and [loser, winner] -1; a draw is 0 both ways.
                 Data.directMatrix[team1, team2] = 1;
-                Data.directMatrix[team2, team1] = 1;
+                Data.directMatrix[team2, team1] = -1;
 
                 PlayerGoal(team1, team2, goals[0], 0);
                 team.listTeam[team1].goals1 += goals[0];
@@ -156,7 +155,7 @@ public class Calc
             else if (goals[1] > goals[0])
             {
                 Data.directMatrix[team1, team2] = -1;
-                Data.directMatrix[team2, team1] = -1;
+                Data.directMatrix[team2, team1] = 1;
 
                 PlayerGoal(team2, team1, goals[1], 0);
                 team.listTeam[team2].goals1 += goals[1];

@@ -578,7 +578,7 @@ public partial class Menu : MonoBehaviour {
                     ksp=3;
                 }
 
-                GUI.Label (new Rect (w * 0.41f, s*startPosAbs, w*0.05f, startPosAbs),""+spt, styleTab2);
+                GUI.Label (new Rect (w * 0.41f, s*startPosAbs, w*0.05f, startPosAbs),""+ksp, styleTab2);
                 GUI.Label (new Rect (w * 0.46f, s*startPosAbs, w*0.08f, startPosAbs), team.groupList[i/4][(i%4)].s.ToString(), styleTab1);
                 GUI.Label (new Rect (w * 0.54f, s*startPosAbs, w*0.08f, startPosAbs), team.groupList[i/4][(i%4)].u.ToString(), styleTab2);
                 GUI.Label (new Rect (w * 0.62f, s*startPosAbs, w*0.08f, startPosAbs), team.groupList[i/4][(i%4)].n.ToString(), styleTab1);
@@ -1266,18 +1266,19 @@ public partial class Menu : MonoBehaviour {
                 GUI.Label(new Rect(0.0f, 0,w,w * 0.21f), string.Empty, myStyle);
                 string[] aTermin;
                 // For knockout rounds (`sptPara`-1 from 3 to 6) the schedule row is derived from
-                // the round and pairing. Round 6 gives 0, round 5 gives 1+idx, round 4 gives
-                // 3+idx, and round 3 gives 7+idx. Group rounds use the `terminIndex` set from the
-                // match's stadium field when the ticker ends.
+                // the round and pairing, as in the knockout plan. Round 6 gives idx (0 final, 1
+                // third place), round 5 gives 2+idx, round 4 gives 4+idx, and round 3 gives 8+idx.
+                // Group rounds use the `terminIndex` of the match's own schedule row, set when the
+                // ticker ends.
                 if(sptPara-1>2){
                     if(sptPara-1==6){
-                        terminIndex=0;
+                        terminIndex=curMatch[2];
                     }else if(sptPara-1==5){
-                        terminIndex=1+curMatch[2];
+                        terminIndex=2+curMatch[2];
                     }else if(sptPara-1==4){
-                        terminIndex=3+curMatch[2];
+                        terminIndex=4+curMatch[2];
                     }else if(sptPara-1==3){
-                        terminIndex=7+curMatch[2];
+                        terminIndex=8+curMatch[2];
                     }
 
                     aTermin=Data.finalTermin [terminIndex, language].Split('|');
@@ -2227,9 +2228,13 @@ public partial class Menu : MonoBehaviour {
 
                         CreateMatchData();
 
-                        // For group rounds the report looks up the schedule through this stadium
-                        // field.
-                        terminIndex = stat.listStatInfo[sptPara-1][curMatch[2]].stadion;
+                        // For group rounds the report looks up the schedule through the match's
+                        // own row.
+                        for (int n = 0; n < 48; n++) {
+                            if (Data.sptMatch[n,0] == sptPara-1 && Data.sptMatch[n,1] == curMatch[2]) {
+                                terminIndex = n;
+                            }
+                        }
 
                     int manCheck=1;
                     int tor1 = stat.listStatInfo[sptPara-1][curMatch[2]].tor1;

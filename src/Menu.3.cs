@@ -776,13 +776,13 @@ public class Statistik {
 
 		if (menu.spt > 2) {
 			if (menu.spt == 6) {
-				para = 0;
+				para = cnt;
 			}else if (menu.spt == 5) {
-				para = 1+cnt;
+				para = 2+cnt;
 			}else if (menu.spt == 4) {
-				para = 3+cnt;
+				para = 4+cnt;
 			}else if (menu.spt == 3) {
-				para = 7+cnt;
+				para = 8+cnt;
 			}
 
 			txt = Data.finalTermin[para,0].Split('|');

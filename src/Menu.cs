@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Collections.Generic;
 
 public partial class Menu : MonoBehaviour {
 	public int tutMode = 1;
@@ -130,7 +131,7 @@ public partial class Menu : MonoBehaviour {
 	public GUIStyle styleTab4;
 	public GUIStyle styleTut;
 
-	public GUIContent mgc;
+	public GUIContent paperContent;
 	public float paperHeight;
 	
 	public int goal1;
@@ -523,5 +524,290 @@ public partial class Menu : MonoBehaviour {
 				taste = true;
 			}
 		}
+	}
+	
+	public void SetNewGame() {
+		// The Sweden challenge chosen in the settings takes effect with the new teams.
+		Data.schweden = schweden;
+		team = new Team();
+		stat = new Statistik(team, this);
+		calc = new Calc(team, this, stat);
+		
+		for (int i=0;i<Data.final.Length;i++) {
+			Data.final[i] = -1;
+		}
+		Data.olymp = new int[3];
+		Data.directMatrix = new int[32,32];
+		spt = 0;
+		einzelIndex = 0;
+		// Every formation's bench goes back to squad indices 17, 11, 12, ... 16.
+		for (int f=0;f<6;f++) {
+			for (int n=0;n<7;n++) {
+				reserve[f,n] = n == 0 ? 17 : 10+n;
+			}
+		}
+		curForm = 0;
+		position = -1;
+		
+		scrollPosition = Vector2.zero;
+		startPosCnt = startPosSlide.Length-1;
+		status = 7;
+	}
+	
+	public void SetCurTeam(int i) {
+		curTeam = i;
+		curForm = team.listTeam[i].form;
+		if (emModus == 2) {
+			curMatch = new int[]{einzelTeam,einzelGegner,einzelIndex};
+		}
+		tex1 = Resources.Load<Texture2D>("Trikots/Trikot_"+i+"_A");
+		tex3 = Resources.Load<Texture2D>("Trikots/Trikot_"+i+"_B");
+		
+		scrollPosition = Vector2.zero;
+		startPosCnt = startPosSlide.Length-1;
+		status = 0;
+	}
+	
+	public void SetCurForm() {
+		curForm = (curForm+1)%6;
+	}
+	
+	/// <summary>
+	/// para 1 is a pitch slot, 2 a bench slot. The first tap selects, a tap on the same slot clears
+	/// the selection and a tap on another slot swaps the two players.
+	/// </summary>
+	public void SetPosNomi(int i, int para) {
+		if (position == -1) {
+			position = i;
+			setPosPara = para;
+			return;
+		}
+		if (position != i || setPosPara != para) {
+			int[,] active = team.listTeam[curTeam].playerActive;
+			int a = setPosPara == 1 ? active[curForm,position] : reserve[curForm,position];
+			int b = para == 1 ? active[curForm,i] : reserve[curForm,i];
+			if (setPosPara == 1) {
+				active[curForm,position] = b;
+			}else{
+				reserve[curForm,position] = b;
+			}
+			if (para == 1) {
+				active[curForm,i] = a;
+			}else{
+				reserve[curForm,i] = a;
+			}
+		}
+		position = -1;
+	}
+	
+	/// <summary>
+	/// A player with a fitness (trainingMode 1) or morale problem (2) gets a question: answer[3] is
+	/// its row, answer[0..2] three answer rows in random order, one of them the right one (answer
+	/// row k answers question row k).
+	/// </summary>
+	public void SetPosPlayer(int i) {
+		position = i;
+		trainingMode = 0;
+		if (team.listTeam[curTeam].playerList[i].fit != 0) {
+			trainingMode = 1;
+		}else if (team.listTeam[curTeam].playerList[i].moral != 0) {
+			trainingMode = 2;
+		}
+		if (trainingMode != 0) {
+			int n = trainingMode == 1 ? Data.frageFit.GetLength(0) : Data.frageMoral.GetLength(0);
+			int right = Random.Range(0,3);
+			int other = Random.Range(1,n-1);
+			answer[3] = Random.Range(0,n);
+			answer[right] = answer[3];
+			answer[(right+1)%3] = (answer[3]+other)%n;
+			answer[(right+2)%3] = (answer[3]+other+1)%n;
+		}
+	}
+	
+	public void SetPlayerAction(int a) {
+		Team.PlayerInfo player = team.listTeam[curTeam].playerList[position];
+		if (a == answer[3]) {
+			if (trainingMode == 1) {
+				player.fit = 0;
+			}else{
+				player.moral = 0;
+			}
+			if (player.fit == 0 && player.moral == 0) {
+				player.display = 0;
+			}
+		}
+		trainingMode = 0;
+		position = -1;
+	}
+	
+	/// <summary>
+	/// After a match some of the coach's players get a new fitness or morale problem, which only
+	/// training (SetPosPlayer) clears before the training stars are counted.
+	/// </summary>
+	public void SetPlayerData() {
+		for (int i=0;i<18;i++) {
+			Team.PlayerInfo player = team.listTeam[curTeam].playerList[i];
+			int r = Random.Range(0,10);
+			if (r == 0) {
+				player.fit = 1;
+				player.display = 1;
+			}else if (r == 1) {
+				player.moral = 1;
+				player.display = 1;
+			}
+		}
+	}
+	
+	public void SetStadion(int s) {
+		stadion = stadionCard[s];
+	}
+	
+	/// <summary>
+	/// Plays the match that CreateTicker prepared, one minute per timerSpeed seconds. Items whose
+	/// minute is reached go on top of tickerShow; tickerTest holds the read positions in ticker,
+	/// tickerVerl and tickerElfer. hz: 1 and 2 the halves, 3 and 4 extra time (only when the match
+	/// went to extra time), 5 the shoot-out (one item a step), 6 over.
+	/// </summary>
+	System.Collections.IEnumerator Timer() {
+		field.SetActive(true);
+		
+		void Phase(int label) {
+			TickerItem t = new TickerItem();
+			t.type = 4;
+			t.action = label-104;
+			t.min = minute;
+			t.info = Data.btnLabel[label, language];
+			tickerShow.Insert(0, t);
+		}
+		
+		void Show(TickerItem t) {
+			tickerShow.Insert(0, t);
+			tickerImg = t.type;
+			animator.Play("Action"+t.action);
+			if (t.type == 1) {
+				if (t.team == curMatch[0]) {
+					goal1++;
+				}else{
+					goal2++;
+				}
+				if (fx) {
+					asFx.Play();
+				}
+				if (vibra) {
+					Handheld.Vibrate();
+				}
+			}
+		}
+		
+		Phase(104);
+		while (hz < 6) {
+			yield return new WaitForSeconds(timerSpeed);
+			
+			if (hz == 5) {
+				if (tickerTest[2] < tickerElfer.Count) {
+					tickerElfer[tickerTest[2]].elfer = 1;
+					Show(tickerElfer[tickerTest[2]++]);
+				}else{
+					Phase(111);
+					hz = 6;
+				}
+				continue;
+			}
+			
+			minute++;
+			while (tickerTest[0] < ticker.Count && ticker[tickerTest[0]].min <= minute) {
+				Show(ticker[tickerTest[0]++]);
+			}
+			while (hz > 2 && tickerTest[1] < tickerVerl.Count && tickerVerl[tickerTest[1]].min <= minute) {
+				Show(tickerVerl[tickerTest[1]++]);
+			}
+			
+			if (hz == 1 && minute == 45) {
+				Phase(105);
+				hz = 2;
+			}else if (hz == 2 && minute >= matchTime[0]) {
+				if (tickerVerl.Count > 0) {
+					Phase(107);
+					Phase(108);
+					// Extra time counts on from minute 91.
+					minute = 90;
+					hz = 3;
+				}else{
+					Phase(111);
+					hz = 6;
+				}
+			}else if (hz == 3 && minute == 105) {
+				Phase(105);
+				hz = 4;
+			}else if (hz == 4 && minute >= matchTime[1]) {
+				if (tickerElfer.Count > 0) {
+					Phase(109);
+					Phase(110);
+					hz = 5;
+				}else{
+					Phase(111);
+					hz = 6;
+				}
+			}
+		}
+	}
+	
+	/// <summary>
+	/// The report's data: the goals of regular and extra time in time order with the running
+	/// score, and the possession from the two teams' shares of the match's events.
+	/// </summary>
+	public void CreateMatchData() {
+		Statistik.StatInfo info = stat.listStatInfo[sptPara-1][curMatch[2]];
+		List<int[]> events = new List<int[]>(info.progress);
+		events.AddRange(info.progressVerl);
+		
+		listMatchData = new List<TickerItem>();
+		int[] tore = new int[2];
+		int[] anteil = new int[2];
+		foreach (int[] p in events) {
+			int k = p[2] == curMatch[0] ? 0 : 1;
+			if (p[5] == 0) {
+				anteil[k]++;
+				if (p[4] == 1) {
+					tore[k]++;
+					TickerItem t = new TickerItem();
+					t.lfn = p[0]+".";
+					t.stand = tore[0]+":"+tore[1];
+					t.info = team.listTeam[p[2]].playerList[p[1]].name;
+					t.team = p[2];
+					listMatchData.Add(t);
+				}
+			}
+		}
+		
+		int sum = anteil[0]+anteil[1];
+		if (sum == 0) {
+			gameShare = new int[]{50,50};
+		}else{
+			gameShare = new int[]{anteil[0]*100/sum, 100-anteil[0]*100/sum};
+		}
+	}
+	
+	/// <summary>
+	/// Replays match p of round sptPara from the stored data: nothing is computed anew and no
+	/// player data changes.
+	/// </summary>
+	public void StartTickerStatistik(int p) {
+		curMatch = new int[]{stat.listStatInfo[sptPara-1][p].team1, stat.listStatInfo[sptPara-1][p].team2, p};
+		advActive = false;
+		smileyShow = false;
+		CreateTicker();
+		goal1 = 0;
+		goal2 = 0;
+		tickerPointer = 0;
+		tickerImg = 0;
+		minute = 0;
+		hz = 1;
+		tickerTest = new int[3];
+		coroutine = Timer();
+		StartCoroutine(coroutine);
+		scrollPosition = Vector2.zero;
+		startPosCnt = startPosSlide.Length-1;
+		status = 9;
 	}
 }
