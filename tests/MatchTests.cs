@@ -133,7 +133,7 @@ public class MatchTests
     public void TheReportShowsTheMatchItsScorersPossessionAndCards()
     {
         Game g = new Game();
-        g.Start();
+        g.Start(teamIndex: 2);
         g.FastTicker();
         g.PlayMatch();
         Assert.Equal(6, g.menu.status);

@@ -50,7 +50,7 @@ public static class ScoreServerApp {
 	}
 
 	static string Answer(Dictionary<string, Coach> coaches, IFormCollection form) {
-		string Field(string key) => form[key].ToString().Replace('|', ' ').Replace('#', ' ').Trim();
+		string Field(string key) => form[key].ToString().Trim();
 
 		if (Field("gameid") == "") {
 			return "ERROR no game id";
@@ -120,14 +120,12 @@ public static class ScoreServerApp {
 
 	// Copies the fields the form carries; others keep their values.
 	static void Store(Coach coach, IFormCollection form, bool battle) {
-		string Text(string key) => form[key].ToString().Replace('|', ' ').Replace('#', ' ').Trim();
-
-		if (form.ContainsKey("name")) coach.name = Text("name");
-		if (form.ContainsKey("data")) coach.data = form["data"].ToString().Replace('#', ' ');
-		if (form.ContainsKey("score2")) coach.score2 = form["score2"].ToString();
-		if (form.ContainsKey("score")) coach.score = long.TryParse(Text("score"), out long s) ? s : 0;
-		if (battle && form.ContainsKey("battle")) coach.battle = Text("battle");
-		if (battle && form.ContainsKey("bscore")) coach.bscore = long.TryParse(Text("bscore"), out long b) ? b : 0;
+		if (form.ContainsKey("name")) coach.name = form["name"];
+		if (form.ContainsKey("data")) coach.data = form["data"];
+		if (form.ContainsKey("score2")) coach.score2 = form["score2"];
+		if (form.ContainsKey("score")) coach.score = long.Parse(form["score"]);
+		if (battle && form.ContainsKey("battle")) coach.battle = form["battle"];
+		if (battle && form.ContainsKey("bscore")) coach.bscore = long.Parse(form["bscore"]);
 	}
 
 	// Six characters, letters and digits without look-alikes.

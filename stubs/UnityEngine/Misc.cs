@@ -133,25 +133,12 @@ namespace UnityEngine
             Save();
         }
 
-        public static void DeleteAll()
-        {
-            values.Clear();
-            if (File.Exists(FilePath))
-            {
-                File.Delete(FilePath);
-            }
-        }
-
         internal static void Load()
         {
             values = new Dictionary<string, string>();
             if (File.Exists(FilePath))
             {
-                Dictionary<string, string> read = JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(FilePath));
-                if (read != null)
-                {
-                    values = read;
-                }
+                values = JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(FilePath));
             }
         }
 
@@ -166,14 +153,9 @@ namespace UnityEngine
     {
         static readonly System.Random random = new System.Random();
 
-        /// <summary>An int from min up to max, max excluded (min when max is not above
-        /// min).</summary>
+        /// <summary>An int from min up to max, max excluded.</summary>
         public static int Range(int min, int max)
         {
-            if (max <= min)
-            {
-                return min;
-            }
             return random.Next(min, max);
         }
 
@@ -228,24 +210,7 @@ namespace UnityEngine
         {
             get
             {
-                string source = null;
-                try
-                {
-                    if (File.Exists("/etc/machine-id"))
-                    {
-                        source = File.ReadAllText("/etc/machine-id").Trim();
-                    }
-                }
-                catch (IOException)
-                {
-                }
-                catch (UnauthorizedAccessException)
-                {
-                }
-                if (string.IsNullOrEmpty(source))
-                {
-                    source = Environment.MachineName;
-                }
+                string source = File.Exists("/etc/machine-id") ? File.ReadAllText("/etc/machine-id").Trim() : Environment.MachineName;
                 byte[] hash = SHA1.HashData(Encoding.UTF8.GetBytes(source));
                 return Convert.ToHexString(hash).ToLowerInvariant();
             }
