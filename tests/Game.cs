@@ -126,13 +126,19 @@ public class Game
         }
     }
 
-    /// <summary>Main menu -> squad -> line-up -> pre-match screen.</summary>
-    public void ToMatch()
+    /// <summary>Main menu -> squad -> line-up.</summary>
+    public void ToLineUp()
     {
         Click("bgMenu");
         ClickIf("OK");
         Click(L(24));
         ClickIf("OK");
+    }
+
+    /// <summary>Main menu -> squad -> line-up -> pre-match screen.</summary>
+    public void ToMatch()
+    {
+        ToLineUp();
         Click(L(22));
     }
 

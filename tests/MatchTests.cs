@@ -5,21 +5,12 @@ using static Game;
 
 public class MatchTests
 {
-    static Game AtLineUp()
-    {
-        Game g = new Game();
-        g.Start();
-        g.Click("bgMenu");
-        g.ClickIf("OK");
-        g.Click(L(24));
-        g.ClickIf("OK");
-        return g;
-    }
-
     [Fact]
     public void TheLineUpCyclesFormationsSwapsPlayersAndBlocksASuspendedStarter()
     {
-        Game g = AtLineUp();
+        Game g = new Game();
+        g.Start();
+        g.ToLineUp();
         int first = g.menu.curForm;
         string[] names = Enumerable.Range(1, 6).Select(i =>
         {

@@ -80,10 +80,7 @@ public class TeamTests
     {
         Game g = new Game();
         g.Start();
-        g.Click("bgMenu");
-        g.ClickIf("OK");
-        g.Click(L(24));
-        g.ClickIf("OK");
+        g.ToLineUp();
         Assert.Equal(8, g.menu.status);
 
         int form = g.menu.curForm;
