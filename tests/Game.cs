@@ -142,6 +142,15 @@ public class Game
         Click(L(22));
     }
 
+    /// <summary>Calc plays the next rounds of the tournament at once.</summary>
+    public void PlayRounds(int rounds)
+    {
+        for (int i = 0; i < rounds; i++)
+        {
+            menu.calc.TestBerechnung();
+        }
+    }
+
     /// <summary>Runs the ticker until the final whistle.</summary>
     public void TickerToEnd()
     {

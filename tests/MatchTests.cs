@@ -101,10 +101,7 @@ public class MatchTests
         for (int tries = 0; tries < 30 && k < 0; tries++)
         {
             g.menu.SetNewGame();
-            for (int i = 0; i < 7; i++)
-            {
-                g.menu.calc.TestBerechnung();
-            }
+            g.PlayRounds(7);
             k = g.menu.stat.listStatInfo[3].FindIndex(r => r.elfmeter.Count > 0);
         }
         int[] scores = g.team.listTeam.Select(t => t.score).ToArray();
@@ -174,10 +171,7 @@ public class MatchTests
     {
         Game g = new Game();
         g.Start();
-        for (int i = 0; i < 4; i++)
-        {
-            g.menu.calc.TestBerechnung();
-        }
+        g.PlayRounds(4);
         g.Click(L(3));
         var played = g.scene.player.LastPass.Where(d => d.Kind == "label" && (int)d.Rect.x == (int)(1080 * 0.41f) && d.Rect.y > g.Find("label", L(31)).Rect.y).ToArray();
         Assert.NotEmpty(played);
@@ -190,10 +184,7 @@ public class MatchTests
         Game g = new Game();
         g.Start();
         g.FastTicker();
-        for (int i = 0; i < 4; i++)
-        {
-            g.menu.calc.TestBerechnung();
-        }
+        g.PlayRounds(4);
         g.Click(L(1));
         g.ScrollDown();
         Drawn button = g.scene.player.LastPass.Last(d => d.Kind == "button" && d.Text == "");
