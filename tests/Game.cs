@@ -135,11 +135,25 @@ public class Game
         ClickIf("OK");
     }
 
-    /// <summary>Main menu -> squad -> line-up -> pre-match screen.</summary>
+    /// <summary>Main menu -> squad -> line-up -> pre-match screen. A suspended starter (screen 81)
+    /// is swapped for a bench player first, as a coach would.</summary>
     public void ToMatch()
     {
         ToLineUp();
         Click(L(22));
+        if (menu.status == 81)
+        {
+            Click(L(0));
+            int form = menu.curForm;
+            var players = team.listTeam[menu.curTeam].playerList;
+            foreach (int s in Enumerable.Range(0, 11).Select(i => team.listTeam[menu.curTeam].playerActive[form, i]).Where(s => players[s].yellow == 2).ToArray())
+            {
+                int b = Enumerable.Range(0, 7).Select(j => menu.reserve[form, j]).Where(r => players[r].yellow < 2).OrderBy(r => players[r].pos != players[s].pos).First();
+                Tap(Find("button", players[s].nr.ToString()));
+                Tap(Find("button", players[b].nr.ToString()));
+            }
+            Click(L(22));
+        }
     }
 
     /// <summary>Calc plays the next rounds of the tournament at once.</summary>
