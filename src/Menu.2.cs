@@ -2229,10 +2229,14 @@ public partial class Menu : MonoBehaviour {
                         CreateMatchData();
 
                         // For group rounds the report looks up the schedule through the match's
-                        // own row.
-                        for (int n = 0; n < 48; n++) {
-                            if (Data.sptMatch[n,0] == sptPara-1 && Data.sptMatch[n,1] == curMatch[2]) {
-                                terminIndex = n;
+                        // own row; a single match has none and goes by its drawn stadium.
+                        if (emModus == 2) {
+                            terminIndex = stat.listStatInfo[sptPara-1][curMatch[2]].stadion;
+                        } else {
+                            for (int n = 0; n < 48; n++) {
+                                if (Data.sptMatch[n,0] == sptPara-1 && Data.sptMatch[n,1] == curMatch[2]) {
+                                    terminIndex = n;
+                                }
                             }
                         }
 
@@ -2923,12 +2927,12 @@ public partial class Menu : MonoBehaviour {
                 // All 34 squads of 18 are saved, each as name|number#. A number is applied only if
                 // it parses, otherwise the old one stays.
                 for (int i = 0; i < 18*34; i++) {
-                    playerList+=Data.playerNameList[i,0]+"|"+Data.playerNameList[i,1]+"#";
                     Data.playerName[i]=Data.playerNameList[i,0];
                     int playerNr;
                     if(int.TryParse(Data.playerNameList[i,1], out playerNr)){
                         Data.playerData[i,1]=playerNr;
                     }
+                    playerList+=Data.playerNameList[i,0]+"|"+Data.playerData[i,1]+"#";
                 }
                 PlayerPrefs.SetString ("PlayerName", playerList);
 

@@ -603,10 +603,11 @@ public partial class Menu : MonoBehaviour {
 	/// <summary>
 	/// A player with a fitness (trainingMode 1) or morale problem (2) gets a question: answer[3] is
 	/// its row, answer[0..2] three answer rows in random order, one of them the right one (answer
-	/// row k answers question row k).
+	/// row k answers question row k), answer[4] the asked player.
 	/// </summary>
 	public void SetPosPlayer(int i) {
 		position = i;
+		answer[4] = i;
 		trainingMode = 0;
 		if (team.listTeam[curTeam].playerList[i].fit != 0) {
 			trainingMode = 1;
@@ -625,7 +626,7 @@ public partial class Menu : MonoBehaviour {
 	}
 	
 	public void SetPlayerAction(int a) {
-		Team.PlayerInfo player = team.listTeam[curTeam].playerList[position];
+		Team.PlayerInfo player = team.listTeam[curTeam].playerList[answer[4]];
 		if (a == answer[3]) {
 			if (trainingMode == 1) {
 				player.fit = 0;

@@ -99,11 +99,14 @@ public class Game
 
     public T Get<T>(string field) => (T)typeof(Menu).GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(menu);
 
-    /// <summary>Start screen -> coach name -> mode -> team: the main menu.</summary>
+    /// <summary>Start screen -> coach name (unless it is known) -> mode -> team: the main menu.</summary>
     public void Start(int mode = 55, int teamIndex = 0)
     {
-        Tap(scene.player.LastPass.First(d => d.Kind == "field"));
-        Run("type Tester");
+        if (scene.player.LastPass.Any(d => d.Kind == "field"))
+        {
+            Tap(scene.player.LastPass.First(d => d.Kind == "field"));
+            Run("type Tester");
+        }
         Click(L(24));
         Click(L(mode));
         Click(Data.teamName[teamIndex, 1]);

@@ -49,17 +49,20 @@ public class MatchTests
         g.Tap(g.Find("button", players[4].nr.ToString()));
         int[] answer = g.Get<int[]>("answer");
         Assert.True(g.Shows(Data.frageFit[answer[3], 1]));
-        string right = Data.antwortFit[answer[3], 1];
         g.Click(Data.antwortFit[answer.Take(3).First(a => a != answer[3]), 1]);
         Assert.Equal(1, players[4].fit);
 
+        // A question left open is still his when the squad is opened again for the match.
         g.Tap(g.Find("button", players[4].nr.ToString()));
         answer = g.Get<int[]>("answer");
+        g.Click(L(0));
+        g.Click("1. " + L(7));
+        g.ClickIf("OK");
         g.Click(Data.antwortFit[answer[3], 1]);
         Assert.Equal(0, players[4].fit);
         Assert.Equal(0, players[4].display);
 
-        g.Click(L(0));
+        g.Click(L(21));
         g.ToMatch();
         Assert.Equal(6, g.Get<int[]>("stern")[2]);
     }
@@ -164,6 +167,30 @@ public class MatchTests
         Assert.Equal((r.tor1, r.tor2), (g.menu.goal1, g.menu.goal2));
         Assert.Equal(scores, g.team.listTeam.Select(t => t.score));
         Assert.Equal(1, g.menu.spt);
+    }
+
+    [Fact]
+    public void ASingleMatchIsPlayedAndReportedBetweenTheTwoChosenTeams()
+    {
+        Game g = new Game();
+        g.Start(mode: 112, teamIndex: 1);
+        Assert.Equal(71, g.menu.status);
+        Assert.True(g.Shows("  " + Data.teamName[0, 1]));
+        Assert.False(g.Shows("  " + Data.teamName[1, 1]));
+        g.Click(Data.teamName[4, 1]);
+        Assert.True(g.Shows(L(112)));
+        g.FastTicker();
+        g.PlayMatch();
+
+        Assert.Equal(6, g.menu.status);
+        var r = g.Result(0, g.menu.curMatch[2]);
+        Assert.Equal((1, 4), (r.team1, r.team2));
+        Assert.Contains(Data.teamName[1, 1] + " ", g.All);
+        Assert.Contains(" " + Data.teamName[4, 1] + " ", g.All);
+        Assert.Contains(r.tor1 + ":" + r.tor2 + "!", g.All);
+        g.ScrollDown();
+        string[] termin = Data.groupTermin[r.stadion, 1].Split('|');
+        Assert.Contains(Data.stadion[int.Parse(termin[2]), 1] + "\n" + Data.stadion[int.Parse(termin[2]), 3] + "\n" + termin[1] + "\n", g.All);
     }
 
     [Fact]
