@@ -2022,16 +2022,7 @@ public partial class Menu : MonoBehaviour {
             SetButton (1);
             calc.TestBerechnung ();
             sptPara=spt;
-            CreateTicker ();
-            goal1 = 0;
-            goal2 = 0;
-            tickerPointer = 0;
-            tickerImg = 0;
-            minute = 0;
-            hz = 1;
-            tickerTest = new int[3]{ 0, 0, 0 };
-            coroutine = Timer ();
-            StartCoroutine (coroutine);
+            StartTicker ();
             SetPlayerData ();
                 scrollPosition = Vector2.zero;
                 startPosCnt = startPosSlide.Length - 1;

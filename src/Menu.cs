@@ -664,6 +664,23 @@ public partial class Menu : MonoBehaviour {
 	}
 	
 	/// <summary>
+	/// Builds the ticker of curMatch and starts the timer on it from kick-off (screen 11's kick-off
+	/// and the replay from the results).
+	/// </summary>
+	void StartTicker() {
+		CreateTicker();
+		goal1 = 0;
+		goal2 = 0;
+		tickerPointer = 0;
+		tickerImg = 0;
+		minute = 0;
+		hz = 1;
+		tickerTest = new int[3]{ 0, 0, 0 };
+		coroutine = Timer();
+		StartCoroutine(coroutine);
+	}
+	
+	/// <summary>
 	/// Plays the match that CreateTicker prepared, one minute per timerSpeed seconds. Items whose
 	/// minute is reached go on top of tickerShow; tickerTest holds the read positions in ticker,
 	/// tickerVerl and tickerElfer. hz: 1 and 2 the halves, 3 and 4 extra time (only when the match
@@ -797,16 +814,7 @@ public partial class Menu : MonoBehaviour {
 		curMatch = new int[]{stat.listStatInfo[sptPara-1][p].team1, stat.listStatInfo[sptPara-1][p].team2, p};
 		advActive = false;
 		smileyShow = false;
-		CreateTicker();
-		goal1 = 0;
-		goal2 = 0;
-		tickerPointer = 0;
-		tickerImg = 0;
-		minute = 0;
-		hz = 1;
-		tickerTest = new int[3];
-		coroutine = Timer();
-		StartCoroutine(coroutine);
+		StartTicker();
 		scrollPosition = Vector2.zero;
 		startPosCnt = startPosSlide.Length-1;
 		status = 9;
