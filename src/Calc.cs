@@ -115,14 +115,14 @@ public class Calc
         for (int i = 0; i < 11; i++)
         {
             team.listTeam[team1].matchPlayer.Add(team.listTeam[team1].playerActive[form1, i]);
-            team.listTeam[team1].playerList[i].yellowMatch = 0;
+            team.listTeam[team1].playerList[team.listTeam[team1].playerActive[form1, i]].yellowMatch = 0;
         }
 
         team.listTeam[team2].matchPlayer = new List<int>();
         for (int i = 0; i < 11; i++)
         {
             team.listTeam[team2].matchPlayer.Add(team.listTeam[team2].playerActive[form2, i]);
-            team.listTeam[team2].playerList[i].yellowMatch = 0;
+            team.listTeam[team2].playerList[team.listTeam[team2].playerActive[form2, i]].yellowMatch = 0;
         }
 
 
@@ -291,8 +291,9 @@ public class Calc
                     int i2 = 1;
 
                     // Five rounds with a 75% chance per kick. After each goal the shootout stops
-                    // once the lead is larger than the rounds left. Example: at 3:0 with i = 2, 4
-                    // - 2 = 2 < 3, so it breaks.
+                    // once the lead is larger than the kicks the other team has left. Example: at
+                    // 3:0 with i = 2 after the first team's kick, 5 - 2 = 3 is not < 3, so the
+                    // second team kicks on; at 3:1 after its kick, 4 - 2 = 2 is not < 2 either.
                     for (int i = 0; i < 5; i++)
                     {
 
@@ -306,7 +307,7 @@ public class Calc
                             penalty1++;
                             elfmeter.Add(new int[] { counter, play1, team1, UnityEngine.Random.Range(40, 52), 1, 0 });
 
-                            if (4 - i < Math.Abs(penalty1 - penalty2))
+                            if (5 - i < Math.Abs(penalty1 - penalty2))
                             {
                                 break;
                             }
@@ -1085,8 +1086,9 @@ public class Calc
             Data.curCoachData[19] = (int)calcScore;
 
             Data.battleScore = (int)calcScore;
-            // coachData[0] was incremented above, so this division is by at least 1.
-            Data.coachData[20] += (Data.coachData[20] + Data.curCoachData[19]) / Data.coachData[0];
+            // coachData[20] is the average over all tournaments. coachData[0] was incremented
+            // above, so this division is by at least 1.
+            Data.coachData[20] = (Data.coachData[20] * (Data.coachData[0] - 1) + Data.curCoachData[19]) / Data.coachData[0];
             Data.punkte = Data.coachData[20];
 
             string curCoachData = string.Empty;

@@ -2767,12 +2767,12 @@ public partial class Menu : MonoBehaviour {
 
                         string nr=(q+1)+".";
 
-                        // The own entry is green. `myLabelStyle` keeps that colour for later
-                        // screens until it is set again.
+                        // The own entry is green: `GUI.color` tints the row's labels until the
+                        // next row or the next pass sets it again.
                         if(Data.aScore[i,1]==Data.userID){
-                             myLabelStyle.normal.textColor = Color.green;
+                             GUI.color = Color.green;
                         }else{
-                             myLabelStyle.normal.textColor = Color.white;
+                             GUI.color = Color.white;
                         }
 
                         GUI.Label (new Rect (0, inetPos+q*startPosAbs, Screen.width*0.1f, startPosAbs), nr, styleTab2);
@@ -2786,6 +2786,7 @@ public partial class Menu : MonoBehaviour {
                         q++;
                         }
                     }
+                         GUI.color = Color.white;
                          GUI.Label (new Rect (w * 0.03f, Screen.height-startPosAbs*2-startPosAbs*0.1f, w * 0.47f, startPosAbs), Data.btnLabel [13, language], styleTab2);
                          GUI.Label (new Rect (w * 0.5f, Screen.height-startPosAbs*2-startPosAbs*0.1f, w * 0.47f, startPosAbs), GetComponent<HighScore>().rank, styleTab1);
                     }
@@ -2797,9 +2798,9 @@ public partial class Menu : MonoBehaviour {
                         string nr=(q+1)+".";
 
                         if(Data.aScore[i,1]==Data.userID){
-                             myLabelStyle.normal.textColor = Color.green;
+                             GUI.color = Color.green;
                         }else{
-                             myLabelStyle.normal.textColor = Color.white;
+                             GUI.color = Color.white;
                         }
 
                         GUI.Label (new Rect (0, inetPos+q*startPosAbs, Screen.width*0.1f, startPosAbs), nr, styleTab2);
@@ -2822,9 +2823,9 @@ public partial class Menu : MonoBehaviour {
                         string nr=(q+1)+".";
 
                         if(Data.aScore[i,1]==Data.userID){
-                             myLabelStyle.normal.textColor = Color.green;
+                             GUI.color = Color.green;
                         }else{
-                             myLabelStyle.normal.textColor = Color.white;
+                             GUI.color = Color.white;
                         }
                         GUI.Label (new Rect (0, inetPos+q*startPosAbs, Screen.width*0.1f, startPosAbs), nr, styleTab2);
                         if(Data.aScore[i,2]!=string.Empty){

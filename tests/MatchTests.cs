@@ -33,6 +33,12 @@ public class MatchTests
         t.playerList[t.playerActive[first, 5]].yellow = 2;
         g.Click(L(22));
         Assert.Equal(81, g.menu.status);
+
+        // The swapped-in player's yellow from an earlier match does not count in the next one.
+        t.playerList[bench].yellowMatch = 1;
+        g.PlayRounds(1);
+        var r = g.Result(0, g.team.GetOpponents(0, 0)[2]);
+        Assert.Equal(r.progress.Count(p => p[2] == 0 && p[1] == bench && p[5] > 0), t.playerList[bench].yellowMatch);
     }
 
     [Fact]
@@ -118,6 +124,21 @@ public class MatchTests
         Assert.Contains(g.menu.tickerShow, i => i.type == 4 && i.info == L(110));
         Assert.Contains(g.menu.tickerShow, i => i.elfer == 1);
         Assert.Equal(scores, g.team.listTeam.Select(t => t.score));
+
+        // A shoot-out decided in its five rounds ends only once the loser cannot draw level.
+        for (int n = 0; n < 20; )
+        {
+            g.menu.SetNewGame();
+            g.PlayRounds(7);
+            foreach (var m in g.menu.stat.listStatInfo.Skip(3).SelectMany(l => l).Where(m => m.elfmeter.Count is > 0 and <= 10))
+            {
+                int[] kicks = new[] { m.team1, m.team2 }.Select(t => m.elfmeter.Count(e => e[2] == t)).ToArray();
+                int[] scored = new[] { m.team1, m.team2 }.Select(t => m.elfmeter.Count(e => e[2] == t && e[4] == 1)).ToArray();
+                int loser = scored[0] < scored[1] ? 0 : 1;
+                Assert.True(scored[loser] + 5 - kicks[loser] < scored[1 - loser]);
+                n++;
+            }
+        }
     }
 
     [Fact]

@@ -73,6 +73,13 @@ public class TeamTests
         Assert.True(g.Shows(Data.teamName[Data.olymp[0], 1] + " " + L(38)));
         g.Click(Data.teamName[Data.olymp[0], 1] + " " + L(38));
         Assert.True(g.Shows(Data.teamName[Data.olymp[2], 1]));
+
+        // The coach's points are the average of his tournaments' scores.
+        int firstScore = Data.curCoachData[19];
+        Assert.Equal(firstScore, Data.coachData[20]);
+        g.menu.SetNewGame();
+        g.PlayRounds(7);
+        Assert.Equal((firstScore + Data.curCoachData[19]) / 2, Data.coachData[20]);
     }
 
     [Fact]
